@@ -1,0 +1,44 @@
+using System;
+using System.ServiceModel;
+using Meltatra.BaseFrame.CommonV5;
+using  Meltatra.Chg.OutPatientChgCommon.Entity;
+using Google.ProtoBuf;
+using Meltatra.Chg.OutPatientChgCommon.Entity.COMMONT;
+namespace Meltatra.Chg.OutPatientChgCommon.Args.COST
+{
+    /// <summary>
+    /// Query for costs to print on a receipt. Tags 7 and 8 are not used, and ORG_CODE and HOSP_CODE
+    /// carry no tag.
+    /// </summary>
+    [ProtoContract]
+    public class QueryPrintCostArgs
+    {
+        [ProtoMember(1)]
+        public string outpatient_no { get; set; }
+        /// <summary>
+        ///<para>卡号 卡类型 传什么查询那个字段</para>
+        /// </summary>
+          [ProtoMember(2)]
+        public string card_no { get; set; }
+          [ProtoMember(3)]
+        public string BUSINESS_TYPE { get; set; }
+        /// <summary>
+        /// The date bounds are nullable, so an absent value is distinguishable from any real date.
+        /// </summary>
+        [ProtoMember(4)]
+        public DateTime? begin_datetime { get; set; }
+        [ProtoMember(5)]
+        public DateTime? end_datetime { get; set; }
+        [ProtoMember(6)]
+        public string patient_id { get; set; }
+        public string ORG_CODE { get; set; }
+        public string HOSP_CODE { get; set; }
+        /// <summary>
+        /// 处置单元
+        /// </summary>
+        [ProtoMember(9)]
+        public string ASSIGNED_UNIT_ID { get; set; }
+        [ProtoMember(10)]
+        public string ASSIGNED_UNIT_NAME { get; set; }
+    }
+}

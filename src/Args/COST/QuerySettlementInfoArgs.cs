@@ -1,0 +1,77 @@
+using System;
+using System.ServiceModel;
+using Meltatra.BaseFrame.CommonV5;
+using Meltatra.Chg.OutPatientChgCommon.Entity;
+using Google.ProtoBuf;
+using System.Collections.Generic;
+using Meltatra.Chg.OutPatientChgCommon.Entity.COMMONT;
+namespace Meltatra.Chg.OutPatientChgCommon.Args.COST
+{
+    /// <summary>
+    /// Settlement lookup filters. This message is the argument of both QuerySettlementInfo and
+    /// QueryRefundSettlePrint, so changing a field affects both operations.
+    /// </summary>
+    [ProtoContract]
+    public class QuerySettlementInfoArgs
+    {
+        /// <summary>
+        /// 病人就诊ID
+        /// </summary>
+        public string Reg_id { get; set; }
+
+        public string Patient_id { get; set; }
+        /// <summary>
+        /// 结算单号
+        /// </summary>
+        public string SETTLE_NO { get; set; }
+        /// <summary>
+        /// 交易序列
+        /// </summary>
+        public string TRADE_FLOW { get; set; }
+
+        public string SEARCH_TYPE { get; set; }
+        public string CASHIER_ID { get; set; }
+
+        /// <summary>
+        /// 结算人
+        /// </summary>
+        public string SETTLE_ID { get; set; }
+        /// <summary>
+        /// BEGIN_DATE and END_DATE are nullable, so either end of the range may be left open.
+        /// </summary>
+        public DateTime? BEGIN_DATE { get; set; }
+
+        public DateTime? END_DATE { get; set; }
+        /// <summary>
+        /// 退费只查询原收费单据
+        /// </summary>
+        public string BILL_NO { get; set; }
+        /// <summary>
+        /// OTHER_ID1 is a list, while OTHER_ID2 to OTHER_ID5 are single strings.
+        /// </summary>
+        public List<string> OTHER_ID1 { get; set; }
+        public string OTHER_ID2 { get; set; }
+        public string OTHER_ID3 { get; set; }
+          /// <summary>
+          /// OTHER_ID4 is the only member here with a ProtoMember tag, number 14.
+          /// </summary>
+          [ProtoMember(14)]
+        public string OTHER_ID4 { get; set; }
+        public string OTHER_ID5 { get; set; }
+
+        //处方号 项目名称(用户退费搜索没房退的单子)
+        public List<string> PRESC_DETAIL { get; set; }
+        /// <summary>
+        /// 医院
+        /// </summary>
+        public string ORG_CODE { get; set; }
+        /// <summary>
+        /// 医院编码
+        /// </summary>
+        public string HOSP_CODE { get; set; }
+        /// <summary>
+        /// 退费时 存的原始单号    收费细表挑选
+        /// </summary>
+        public List<string> Refund_Id { get; set; }
+    }
+}
