@@ -1,4 +1,3 @@
-using System.ServiceModel;
 using Meltatra.BaseFrame.CommonV5;
 using Meltatra.Chg.OutPatientChgCommon.Args;
 using Meltatra.Chg.OutPatientChgCommon.Args.COST;

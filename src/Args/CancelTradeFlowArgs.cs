@@ -1,4 +1,4 @@
-using Google.ProtoBuf;
+using ProtoBuf;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {

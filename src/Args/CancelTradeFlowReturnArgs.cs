@@ -1,4 +1,4 @@
-using Google.ProtoBuf;
+using ProtoBuf;
 using Meltatra.BaseFrame.CommonV5;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args

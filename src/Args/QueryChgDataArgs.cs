@@ -1,4 +1,4 @@
-using Google.ProtoBuf;
+using ProtoBuf;
 using System;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args

@@ -1,4 +1,4 @@
-using Google.ProtoBuf;
+using ProtoBuf;
 using System.Collections.Generic;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Google.ProtoBuf;
+using ProtoBuf;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {
@@ -43,7 +43,7 @@ namespace Meltatra.Chg.OutPatientChgCommon.Args
         /// <summary>
         /// 单位组织代码
         /// </summary>
-        [ProtoMember(5)]
+        [ProtoMember(6)]
         public string ORG_CODE { get; set; }
 
     }

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Google.ProtoBuf;
+using ProtoBuf;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args

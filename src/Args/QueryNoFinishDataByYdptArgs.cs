@@ -1,5 +1,5 @@
 using System;
-using Google.ProtoBuf;
+using ProtoBuf;
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {
     /// <summary>

@@ -1,4 +1,4 @@
-using Google.ProtoBuf;
+using ProtoBuf;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {

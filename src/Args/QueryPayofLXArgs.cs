@@ -1,6 +1,6 @@
 using Meltatra.Chg.OutPatientChgCommon.Entity;
 using Meltatra.BaseFrame.CommonV5;
-using Google.ProtoBuf;
+using ProtoBuf;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {

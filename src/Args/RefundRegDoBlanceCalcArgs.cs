@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
 using Meltatra.BaseFrame.CommonV5;
-using Google.ProtoBuf;
+using ProtoBuf;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {

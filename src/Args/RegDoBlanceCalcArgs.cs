@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
 using Meltatra.BaseFrame.CommonV5;
-using Google.ProtoBuf;
+using ProtoBuf;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {
@@ -176,7 +176,7 @@ namespace Meltatra.Chg.OutPatientChgCommon.Args
         /// <summary>
         /// 优惠卡内码
         /// </summary>
-        [ProtoMember(28)]
+        [ProtoMember(29)]
         public string CardNo { get; set; }
         
     }

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using Google.ProtoBuf;
+using ProtoBuf;
 using Meltatra.Chg.OutPatientChgCommon;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
-using System.ServiceModel;
 using Meltatra.BaseFrame.CommonV5;
 /*
  *保存支付信息的参数

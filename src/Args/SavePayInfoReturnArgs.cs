@@ -1,5 +1,4 @@
-using System.ServiceModel;
-using Google.ProtoBuf;
+using ProtoBuf;
 using Meltatra.BaseFrame.CommonV5;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
 namespace Meltatra.Chg.OutPatientChgCommon.Args

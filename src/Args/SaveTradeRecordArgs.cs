@@ -1,8 +1,6 @@
-using System.ServiceModel;
 using Meltatra.BaseFrame.CommonV5;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
-using Meltatra.Chg.OutPatientChgCommon.Entity.COMMONT;
-using Google.ProtoBuf;
+using ProtoBuf;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {

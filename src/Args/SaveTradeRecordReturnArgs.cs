@@ -1,8 +1,6 @@
-using System.ServiceModel;
-using Google.ProtoBuf;
+using ProtoBuf;
 using Meltatra.BaseFrame.CommonV5;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
-using Meltatra.Chg.OutPatientChgCommon.Entity.COMMONT;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {

@@ -1,7 +1,6 @@
-using System.ServiceModel;
 using Meltatra.BaseFrame.CommonV5;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
-using Google.ProtoBuf;
+using ProtoBuf;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {
@@ -9,6 +8,7 @@ namespace Meltatra.Chg.OutPatientChgCommon.Args
     /// Sets the confirmation and dispensing window, each as a code and a name, for one outpatient
     /// number.
     /// </summary>
+    [ProtoContract]
     public class UpdatAffimWindowinfoArgs 
     {
         [ProtoMember(1)]
@@ -27,6 +27,7 @@ namespace Meltatra.Chg.OutPatientChgCommon.Args
     /// <summary>
     /// Reply to UpdatAffimWindowinfo with a status code and a message only.
     /// </summary>
+    [ProtoContract]
     public class UpdatAffimWindowinfoReturnArgs
     {
         [ProtoMember(1)]

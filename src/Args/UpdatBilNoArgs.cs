@@ -1,14 +1,14 @@
 using System.Collections.Generic;
-using System.ServiceModel;
 using Meltatra.BaseFrame.CommonV5;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
-using Google.ProtoBuf;
+using ProtoBuf;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {
     /// <summary>
     /// Bill number update, passed as the same cost entity used in the cost query replies.
     /// </summary>
+    [ProtoContract]
     public class UpdatBilNoArgs 
     {
         [ProtoMember(1)]
@@ -17,6 +17,7 @@ namespace Meltatra.Chg.OutPatientChgCommon.Args
     /// <summary>
     /// Reply to UpdatBilNo with a status code and a message.
     /// </summary>
+    [ProtoContract]
     public class UpdatBilNoReturnArgs
     {
         [ProtoMember(1)]

@@ -1,13 +1,13 @@
-using System.ServiceModel;
 using Meltatra.BaseFrame.CommonV5;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
-using Google.ProtoBuf;
+using ProtoBuf;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Args
 {
     /// <summary>
     /// Sets the bank transfer number for an existing trade flow.
     /// </summary>
+    [ProtoContract]
     public class UpdatTranNoinfoArgs 
     {
         [ProtoMember(1)]
@@ -18,6 +18,7 @@ namespace Meltatra.Chg.OutPatientChgCommon.Args
     /// <summary>
     /// Reply to UpdatTranNo with a status code and a message.
     /// </summary>
+    [ProtoContract]
     public class UpdatTranNofoReturnArgs
     {
         [ProtoMember(1)]

@@ -2,7 +2,7 @@ using System;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Entity
 {
-    using Google.ProtoBuf;
+    using ProtoBuf;
     /// <summary>
     /// Tag numbers, not property names, identify fields on the wire, so a number must never be
     /// reused or reassigned once records have been exchanged; add new members with fresh numbers.

@@ -2,7 +2,7 @@ using System;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Entity
 {
-    using Google.ProtoBuf;
+    using ProtoBuf;
     /// <summary>
     /// Payment breakdown for one trade; each payment method has its own money field, so adding a
     /// method means adding a member with a new tag.

@@ -2,7 +2,7 @@ using System;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Entity
 {
-    using Google.ProtoBuf;
+    using ProtoBuf;
     /// <summary>
     /// One row per payment type within a trade, so a trade paid two ways yields two records sharing
     /// TRADE_FLOW.

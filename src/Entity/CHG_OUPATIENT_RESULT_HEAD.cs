@@ -2,7 +2,7 @@ using System;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Entity
 {
-    using Google.ProtoBuf;
+    using ProtoBuf;
     /// <summary>
     /// Settlement header summarising a trade; its TOTAL_MONEY and PAY_TOTAL_MONEY are kept
     /// separately from the per-method rows.

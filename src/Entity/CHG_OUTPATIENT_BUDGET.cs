@@ -2,7 +2,7 @@ using System;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Entity
 {
-    using Google.ProtoBuf;
+    using ProtoBuf;
     /// <summary>
     /// Pre-settlement budget line for one prescription item, sharing most item fields with the
     /// discount detail but under different tag numbers, so the two types cannot read each other's

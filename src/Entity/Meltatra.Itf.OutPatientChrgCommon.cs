@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
-using Google.ProtoBuf;
-using Meltatra.BaseFrame.RPC;
+using ProtoBuf;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Entity
 {

@@ -1,9 +1,10 @@
-using Google.ProtoBuf;
+using ProtoBuf;
 
 namespace Meltatra.Chg.OutPatientChgCommon.Entity
 {/// <summary>
  ///  门诊发票打印表
  /// </summary>
+    [ProtoContract]
     public  class Print_cost_oupatient
     {
         /// <summary>

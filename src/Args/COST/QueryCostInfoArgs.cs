@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using System.ServiceModel;
 using Meltatra.BaseFrame.CommonV5;
 using  Meltatra.Chg.OutPatientChgCommon.Entity;
-using Google.ProtoBuf;
+using ProtoBuf;
 namespace Meltatra.Chg.OutPatientChgCommon.Args.COST
 {
     /// <summary>

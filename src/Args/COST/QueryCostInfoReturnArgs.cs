@@ -1,9 +1,7 @@
-using System.ServiceModel;
 using System.Collections.Generic;
 using Meltatra.BaseFrame.CommonV5;
 using  Meltatra.Chg.OutPatientChgCommon.Entity;
-using Google.ProtoBuf;
-using Meltatra.Chg.OutPatientChgCommon.Entity.COMMONT;
+using ProtoBuf;
 namespace Meltatra.Chg.OutPatientChgCommon.Args.COST
 {
     /// <summary>

@@ -1,14 +1,13 @@
-using System.ServiceModel;
 using System.Collections.Generic;
 using Meltatra.BaseFrame.CommonV5;
 using  Meltatra.Chg.OutPatientChgCommon.Entity;
-using Google.ProtoBuf;
-using Meltatra.Chg.OutPatientChgCommon.Entity.COMMONT;
+using ProtoBuf;
 namespace Meltatra.Chg.OutPatientChgCommon.Args.COST
 {
     /// <summary>
     /// Reply to QueryPrintCost. It uses the same tag layout as QueryCostInfoReturnArgs.
     /// </summary>
+    [ProtoContract]
     public class QueryPrintCostReturnArgs
     {
         [ProtoMember(1)]

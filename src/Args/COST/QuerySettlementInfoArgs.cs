@@ -1,10 +1,8 @@
 using System;
-using System.ServiceModel;
 using Meltatra.BaseFrame.CommonV5;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
-using Google.ProtoBuf;
+using ProtoBuf;
 using System.Collections.Generic;
-using Meltatra.Chg.OutPatientChgCommon.Entity.COMMONT;
 namespace Meltatra.Chg.OutPatientChgCommon.Args.COST
 {
     /// <summary>

@@ -1,11 +1,9 @@
 using System;
-using System.ServiceModel;
 using Meltatra.BaseFrame.CommonV5;
 using System.Collections.Generic;
 
 using Meltatra.Chg.OutPatientChgCommon.Entity;
-using Meltatra.Chg.OutPatientChgCommon.Entity.COMMONT;
-using Google.ProtoBuf;
+using ProtoBuf;
 namespace Meltatra.Chg.OutPatientChgCommon.Args.characteristic
 {
     /// <summary>
