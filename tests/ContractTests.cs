@@ -5,6 +5,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using Meltatra.BaseFrame.CommonV5;
+using Meltatra.Chg.OutPatientChgCommon.Args;
+using Meltatra.Chg.OutPatientChgCommon.Args.COST;
 using Meltatra.Chg.OutPatientChgCommon.Entity;
 using ProtoBuf;
 using Xunit;
@@ -48,6 +50,35 @@ namespace Meltatra.Chg.OutPatientChgCommon.Tests
             }
         }
 
+        /// <summary>
+        /// These messages keep no member on the sending side: each member has its own tag.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(QuerySettlementInfoArgs))]
+        [InlineData(typeof(QueryPrintCostArgs))]
+        [InlineData(typeof(RegDoBlanceCalcArgs))]
+        [InlineData(typeof(RefundRegDoBlanceCalcReturnArgs))]
+        [InlineData(typeof(DisCountResultNew))]
+        public void EveryMemberOfTheFilterAndResultMessagesTravels(Type type)
+        {
+            var sent = Fill(type, 0);
+            AssertEqual(sent, RoundTrip(sent, type), type.Name, allMembers: true);
+        }
+
+        [Fact]
+        public void SettleAllReadsBackAsTheSettlementHeader()
+        {
+            var sent = (chg_Outpatient_SettleAll)Fill(typeof(chg_Outpatient_SettleAll), 0);
+            var header = (CHG_OUTPATIENT_SETTLEMENT)RoundTrip(sent, typeof(CHG_OUTPATIENT_SETTLEMENT));
+            var fields = typeof(CHG_OUTPATIENT_SETTLEMENT).GetProperties();
+            Assert.Equal(38, fields.Length);
+            foreach (var field in fields)
+            {
+                Assert.Equal(typeof(chg_Outpatient_SettleAll).GetProperty(field.Name).GetValue(sent),
+                    field.GetValue(header));
+            }
+        }
+
         [Fact]
         public void PayTypeCodesAndRoundingPrecisionsAreTheAgreedOnes()
         {
@@ -66,7 +97,7 @@ namespace Meltatra.Chg.OutPatientChgCommon.Tests
         private static void AssertTravelsWhole(Type type)
         {
             var sent = Fill(type, 0);
-            AssertEqual(sent, RoundTrip(sent, type), type.Name);
+            AssertEqual(sent, RoundTrip(sent, type), type.Name, allMembers: false);
         }
 
         private static object RoundTrip(object message, Type readAs)
@@ -117,19 +148,20 @@ namespace Meltatra.Chg.OutPatientChgCommon.Tests
         }
 
         /// <summary>
-        /// Compares the tagged members, those of nested messages included.
+        /// Compares the tagged members, or with allMembers every member of the outer message, and
+        /// the tagged members of the messages nested in it.
         /// </summary>
-        private static void AssertEqual(object sent, object received, string path)
+        private static void AssertEqual(object sent, object received, string path, bool allMembers)
         {
             var type = sent?.GetType();
             if (type?.GetCustomAttribute<ProtoContractAttribute>() != null)
             {
                 Assert.True(received != null, path + " was lost");
                 foreach (var property in type.GetProperties().Where(p =>
-                    p.GetCustomAttribute<ProtoMemberAttribute>() != null))
+                    allMembers || p.GetCustomAttribute<ProtoMemberAttribute>() != null))
                 {
                     AssertEqual(property.GetValue(sent), property.GetValue(received),
-                        path + "." + property.Name);
+                        path + "." + property.Name, false);
                 }
             }
             else if (sent is IList list)
@@ -138,7 +170,7 @@ namespace Meltatra.Chg.OutPatientChgCommon.Tests
                 Assert.Equal(list.Count, back.Count);
                 for (var i = 0; i < list.Count; i++)
                 {
-                    AssertEqual(list[i], back[i], path + "[" + i + "]");
+                    AssertEqual(list[i], back[i], path + "[" + i + "]", false);
                 }
             }
             else

@@ -78,8 +78,10 @@ namespace Meltatra.Chg.OutPatientChgCommon.Args
     [ProtoContract]
     public class RefundRegDoBlanceCalcReturnArgs : IReturnArgs
     {
+        [ProtoMember(1)]
         public int Code { get; set; }
 
+        [ProtoMember(2)]
         public string Message { get; set; }
 
         /// <summary>

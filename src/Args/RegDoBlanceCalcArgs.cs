@@ -166,6 +166,7 @@ namespace Meltatra.Chg.OutPatientChgCommon.Args
         /// <summary>
         /// PATIENTTYPE
         /// </summary>
+        [ProtoMember(27)]
         public string PATIENTTYPE { get; set; }
 
         /// <summary>

@@ -475,9 +475,7 @@ namespace Meltatra.Chg.OutPatientChgCommon.Entity
         public String Cost_ID { get; set; }
         [ProtoMember(3)]
         public String Item_ID { get; set; }
-        /// <summary>
-        /// Untagged, unlike its neighbours, so it always arrives as 0 after a remote call.
-        /// </summary>
+        [ProtoMember(9)]
         public Int32 ITEM_TYPE { get; set; }
         [ProtoMember(4)]
         public Decimal MONEY { get; set; }
@@ -489,10 +487,6 @@ namespace Meltatra.Chg.OutPatientChgCommon.Entity
         public String REMARK { get; set; }
         [ProtoMember(8)]
         public String DISCOUNT_ID { get; set; }
-        /// <summary>
-        /// Tag 9 is not used here; don't hand it out without checking peers that may still read tag
-        /// 9 with a different meaning.
-        /// </summary>
         [ProtoMember(10)]
         public String EXEC_DEPT_ID { get; set; }
         [ProtoMember(11)]

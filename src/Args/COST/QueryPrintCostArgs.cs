@@ -5,8 +5,7 @@ using ProtoBuf;
 namespace Meltatra.Chg.OutPatientChgCommon.Args.COST
 {
     /// <summary>
-    /// Query for costs to print on a receipt. Tags 7 and 8 are not used, and ORG_CODE and HOSP_CODE
-    /// carry no tag.
+    /// Query for costs to print on a receipt.
     /// </summary>
     [ProtoContract]
     public class QueryPrintCostArgs
@@ -29,7 +28,9 @@ namespace Meltatra.Chg.OutPatientChgCommon.Args.COST
         public DateTime? end_datetime { get; set; }
         [ProtoMember(6)]
         public string patient_id { get; set; }
+        [ProtoMember(7)]
         public string ORG_CODE { get; set; }
+        [ProtoMember(8)]
         public string HOSP_CODE { get; set; }
         /// <summary>
         /// 处置单元
