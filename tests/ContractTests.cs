@@ -59,6 +59,10 @@ namespace Meltatra.Chg.OutPatientChgCommon.Tests
         [InlineData(typeof(RegDoBlanceCalcArgs))]
         [InlineData(typeof(RefundRegDoBlanceCalcReturnArgs))]
         [InlineData(typeof(DisCountResultNew))]
+        [InlineData(typeof(QueryCostInfoArgs))]
+        [InlineData(typeof(DoBlanceCalcArgs))]
+        [InlineData(typeof(ChargeItemList))]
+        [InlineData(typeof(PrescList))]
         public void EveryMemberOfTheFilterAndResultMessagesTravels(Type type)
         {
             var sent = Fill(type, 0);

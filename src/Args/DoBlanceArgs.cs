@@ -189,11 +189,13 @@ namespace Meltatra.Chg.OutPatientChgCommon.Args
         /// <summary>
         /// 健康卡优惠
         /// </summary>
+        [ProtoMember(12)]
         public string DIS_ID { get; set; }
 
         /// <summary>
         /// 健康卡优惠
         /// </summary>
+        [ProtoMember(13)]
         public string DIS_NAME { get; set; }
     }
 

@@ -1045,16 +1045,19 @@ namespace Meltatra.Chg.OutPatientChgCommon.Entity
         /// <summary>
         /// 独立包装的药品批次号
         /// </summary>
+        [ProtoMemberAttribute(51)]
         public string STOCK_BATCH_ID { get; set; }
 
         /// <summary>
         /// 处方类型子类型细类
         /// </summary>
+        [ProtoMemberAttribute(52)]
         public string PRES_SUB_TYPE { get; set; }
 
         /// <summary>
         /// 处方上药品的价格 在草药处方中会用到
         /// </summary>
+        [ProtoMemberAttribute(53)]
         public string SOURCE_PRICE { get; set; }
     }
 

@@ -134,10 +134,9 @@ namespace Meltatra.Chg.OutPatientChgCommon.Entity
         [ProtoMember(25)]
         public decimal DOSAGE { get; set; }
         /// <summary>
-        /// This has no ProtoMember tag, so protobuf-net leaves it out of the message and it arrives
-        /// empty on the far side. Give it a new unused number, 26 or above, to send it; reusing an
-        /// existing tag would clash with a field already on the wire.
+        /// 处方类型子类型细类
         /// </summary>
+        [ProtoMember(26)]
         public string PRES_SUB_TYPE { get; set; }
     }
 }
