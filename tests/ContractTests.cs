@@ -65,8 +65,7 @@ namespace Meltatra.Chg.OutPatientChgCommon.Tests
         [InlineData(typeof(PrescList))]
         public void EveryMemberOfTheFilterAndResultMessagesTravels(Type type)
         {
-            var sent = Fill(type, 0);
-            AssertEqual(sent, RoundTrip(sent, type), type.Name, allMembers: true);
+            AssertTravelsWhole(type, allMembers: true);
         }
 
         [Fact]
@@ -98,10 +97,10 @@ namespace Meltatra.Chg.OutPatientChgCommon.Tests
             Assert.Equal(expected, actual);
         }
 
-        private static void AssertTravelsWhole(Type type)
+        private static void AssertTravelsWhole(Type type, bool allMembers = false)
         {
             var sent = Fill(type, 0);
-            AssertEqual(sent, RoundTrip(sent, type), type.Name, allMembers: false);
+            AssertEqual(sent, RoundTrip(sent, type), type.Name, allMembers);
         }
 
         private static object RoundTrip(object message, Type readAs)
